@@ -2,7 +2,6 @@ using System;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Text;
 using System.Windows.Forms;
 using Microsoft.Win32;
@@ -44,35 +43,31 @@ namespace DrateLio.Tests
             });
         }
 
-        [Fact]
-        public void J1_StartWithNumbers_ShowsThemReadOnly_AndBeendenEnds()
+        /// <summary>Starts the program, reads both number boxes and ends it with Beenden.</summary>
+        static string StartAndReadNumbers(string[] args)
         {
             string sShown = null;
-            Ui.Start(Numbers(), f =>
-            {
-                TextBox tSN = (TextBox)f.Controls["TBSN"];
-                TextBox tAN = (TextBox)f.Controls["TBAN"];
-                sShown = tSN.Text + " " + tSN.ReadOnly + " " + tAN.Text + " " + tAN.ReadOnly;
-                Ui.Click(f, "ButExit");
-            });
-
-            Assert.Equal(Ui.SN + " True " + Ui.AN + " True", sShown);
-            Assert.Empty(Application.OpenForms.Cast<Form>());
-        }
-
-        [Fact]
-        public void J2_StartWithoutArguments_LeavesNumbersEmptyAndEditable()
-        {
-            string sShown = null;
-            Ui.Start(new string[0], f =>
+            Ui.Start(args, f =>
             {
                 TextBox tSN = (TextBox)f.Controls["TBSN"];
                 TextBox tAN = (TextBox)f.Controls["TBAN"];
                 sShown = tSN.Text + "|" + tSN.ReadOnly + "|" + tAN.Text + "|" + tAN.ReadOnly;
                 Ui.Click(f, "ButExit");
             });
+            return sShown;
+        }
 
-            Assert.Equal("|False||False", sShown);
+        [Fact]
+        public void J1_StartWithNumbers_ShowsThemReadOnly_AndBeendenEnds()
+        {
+            Assert.Equal(Ui.SN + "|True|" + Ui.AN + "|True", StartAndReadNumbers(Numbers()));
+            Assert.Empty(Application.OpenForms.Cast<Form>());
+        }
+
+        [Fact]
+        public void J2_StartWithoutArguments_LeavesNumbersEmptyAndEditable()
+        {
+            Assert.Equal("|False||False", StartAndReadNumbers(new string[0]));
         }
 
         [Fact]
