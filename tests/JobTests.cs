@@ -26,9 +26,9 @@ namespace DrateLio.Tests
             return new[] { "SN:" + Ui.SN, "AN:" + Ui.AN };
         }
 
-        static string[] Mails()
+        static string[] Files(string sDir)
         {
-            return Directory.Exists(sMailDir) ? Directory.GetFiles(sMailDir) : new string[0];
+            return Directory.Exists(sDir) ? Directory.GetFiles(sDir) : new string[0];
         }
 
         /// <summary>Fills the form, opens the preview and runs act on it before closing both forms.</summary>
@@ -99,7 +99,7 @@ namespace DrateLio.Tests
         [InlineData("ButSend", "TBSN", "1234-5678-9012-345", "fehlende oder fehlerhaft Seriennummer")]
         public void J5_FaultyInput_ShowsTheFieldsMessage_FocusesIt_ShowsAndSendsNothing(string sButton, string sField, string sValue, string sMessage)
         {
-            int iMails = Mails().Length;
+            int iMails = Files(sMailDir).Length;
             string sBox = null;
             bool bFocused = false;
             bool bPreview = false;
@@ -121,7 +121,7 @@ namespace DrateLio.Tests
             Assert.Equal(sMessage, sBox);
             Assert.True(bFocused);
             Assert.False(bPreview);
-            Assert.Equal(iMails, Mails().Length);
+            Assert.Equal(iMails, Files(sMailDir).Length);
         }
 
         [Fact]
@@ -167,7 +167,7 @@ namespace DrateLio.Tests
         public void J8_Print_PrintsEveryPageOfThePreviewToThePrinter()
         {
             string sDir = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), "PDF");
-            string[] sBefore = Directory.Exists(sDir) ? Directory.GetFiles(sDir) : new string[0];
+            string[] sBefore = Files(sDir);
             InPreview(pv =>
             {
                 pv.Controls["TBPreview"].Text += string.Join("\r\n", Enumerable.Range(1, 60).Select(i => "Zeile " + i));
@@ -180,7 +180,7 @@ namespace DrateLio.Tests
             for (int i = 0; i < 600 && sInfo == null; i++)
             {
                 System.Threading.Thread.Sleep(100);
-                sPdf = Directory.Exists(sDir) ? Directory.GetFiles(sDir).Except(sBefore).SingleOrDefault() : null;
+                sPdf = Files(sDir).Except(sBefore).SingleOrDefault();
                 sInfo = sPdf == null ? null : Tool("pdfinfo", sPdf);
             }
             Assert.True(int.Parse(System.Text.RegularExpressions.Regex.Match(sInfo, @"Pages:\s+(\d+)").Groups[1].Value) > 1);
@@ -192,7 +192,7 @@ namespace DrateLio.Tests
         [Fact]
         public void J9_Send_DeliversTheRequestToTheMailServer()
         {
-            string[] sBefore = Mails();
+            string[] sBefore = Files(sMailDir);
             string sBox = null;
             Ui.Start(Numbers(), f =>
             {
@@ -202,7 +202,7 @@ namespace DrateLio.Tests
                 Ui.Click(f, "ButExit");
             });
 
-            string sMail = File.ReadAllText(Mails().Except(sBefore).Single());
+            string sMail = File.ReadAllText(Files(sMailDir).Except(sBefore).Single());
             int iBody = sMail.IndexOf("\n\n");
             string sHeader = sMail.Substring(0, iBody + 1);
             string sBody = Encoding.UTF8.GetString(Convert.FromBase64String(sMail.Substring(iBody)));
