@@ -82,7 +82,7 @@ namespace DrateLio
             // 
             // DLGSsaveFile
             // 
-            this.DLGSsaveFile.DefaultExt = "*.txt";
+            this.DLGSsaveFile.DefaultExt = "txt";
             this.DLGSsaveFile.FileName = "C:\\gartenia\\Mail.txt";
             this.DLGSsaveFile.Title = "Speichen E-Mail Vorschau ";
             // 

@@ -89,12 +89,18 @@ namespace DrateLio
             pd.PrinterSettings = psd;
 
             pd.PrintPage += new PrintPageEventHandler(pd_PrintPage);
-            pd.Print();
-            // Print returns once all pages have run, so the reader can be closed here. It has to
-            // be closed before the temp file is deleted.
-            streamToPrint.Close();
+            try
+            {
+                pd.Print();
+            }
+            finally
+            {
+                // Print returns once all pages have run, or throws when the job fails. Either way
+                // the reader is closed here, before the temp file is deleted.
+                streamToPrint.Close();
 
-            if (File.Exists(sPN)) { File.Delete(sPN); }
+                if (File.Exists(sPN)) { File.Delete(sPN); }
+            }
 
         }
 
@@ -107,9 +113,9 @@ namespace DrateLio
             float topMargin = ev.MarginBounds.Top;
             string line = null;
 
-            // The result can be fractional: 900 / 16 = 56.25, so lines with count 0 to 56 are
-            // drawn.
-            linesPerPage = ev.MarginBounds.Height / printFont.GetHeight(ev.Graphics);
+            // Only whole lines fit: 900 / 16 = 56.25 gives 56, so lines with count 0 to 55 are
+            // drawn and the last one ends inside the bottom margin.
+            linesPerPage = (float)Math.Floor(ev.MarginBounds.Height / printFont.GetHeight(ev.Graphics));
 
             while (count < linesPerPage && ((line = streamToPrint.ReadLine()) != null))
             {

@@ -1,8 +1,11 @@
 using System;
 using System.Diagnostics;
+using System.Drawing.Printing;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Text;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using Microsoft.Win32;
 using Xunit;
@@ -135,24 +138,26 @@ namespace DrateLio.Tests
             Assert.Contains("Tel: 0221 123\r\nMobil: \r\n\r\nSeriennummer: \r\n" + Ui.SN + "\r\nAnforderungsnummer: \r\n" + Ui.AN + "\r\n", sText);
         }
 
-        [Fact]
-        public void J7_Save_WritesThePreviewTextToTheChosenFile()
+        [Theory]
+        [InlineData(".txt")]
+        [InlineData("")]
+        public void J7_Save_WritesThePreviewTextToTheChosenFile_AddingTxtToANameWithout(string sTyped)
         {
-            string sFile = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".txt");
+            string sFile = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
             string sText = null;
             InPreview(pv =>
             {
                 sText = pv.Controls["TBPreview"].Text;
                 Ui.When(d => d.Text == "Speichen E-Mail Vorschau ", d =>
                 {
-                    d.Controls.OfType<ComboBox>().Single(c => c.Text == @"C:\gartenia\Mail.txt").Text = sFile;
+                    d.Controls.OfType<ComboBox>().Single(c => c.Text == @"C:\gartenia\Mail.txt").Text = sFile + sTyped;
                     d.Controls.OfType<Button>().Single(c => c.Text == "Save").PerformClick();
                 });
                 Ui.Click(pv, "ButSave");
             });
 
-            Assert.Equal(sText, File.ReadAllText(sFile));
-            File.Delete(sFile);
+            Assert.Equal(sText, File.ReadAllText(sFile + ".txt"));
+            File.Delete(sFile + ".txt");
         }
 
         static string Tool(string sFile, string sArgs)
@@ -168,9 +173,11 @@ namespace DrateLio.Tests
         {
             string sDir = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), "PDF");
             string[] sBefore = Files(sDir);
+            string sText = null;
             InPreview(pv =>
             {
-                pv.Controls["TBPreview"].Text += string.Join("\r\n", Enumerable.Range(1, 60).Select(i => "Zeile " + i));
+                pv.Controls["TBPreview"].Text += string.Join("\r\n", Enumerable.Range(1, 40).Select(i => "Zeile " + i));
+                sText = pv.Controls["TBPreview"].Text;
                 Ui.When(d => d.Text == "Print", d => d.Controls.OfType<Button>().Single(c => c.Text == "OK").PerformClick());
                 Ui.Click(pv, "ButPrint");
             });
@@ -183,10 +190,16 @@ namespace DrateLio.Tests
                 sPdf = Files(sDir).Except(sBefore).SingleOrDefault();
                 sInfo = sPdf == null ? null : Tool("pdfinfo", sPdf);
             }
-            Assert.True(int.Parse(System.Text.RegularExpressions.Regex.Match(sInfo, @"Pages:\s+(\d+)").Groups[1].Value) > 1);
+            Assert.True(int.Parse(Regex.Match(sInfo, @"Pages:\s+(\d+)").Groups[1].Value) > 1);
             string sPrinted = Tool("pdftotext", sPdf + " -");
             Assert.Contains("E-Mail an:", sPrinted);
-            Assert.Contains("Zeile 60", sPrinted);
+            Assert.Contains("Zeile 40", sPrinted);
+            // Page 1 holds only the whole lines that end inside the bottom margin.
+            int iOnPage1 = Array.IndexOf(sText.Split(new[] { "\r\n" }, StringSplitOptions.None), Tool("pdftotext", "-f 2 -l 2 " + sPdf + " -").Split('\n')[0]);
+            float[] fTops = Regex.Matches(Tool("pdftotext", "-bbox -f 2 -l 2 " + sPdf + " -"), "<word [^>]*yMin=\"([0-9.]+)\"").Cast<Match>()
+                .Select(m => float.Parse(m.Groups[1].Value, CultureInfo.InvariantCulture)).Distinct().ToArray();
+            PageSettings ps = new PrintDocument().DefaultPageSettings;
+            Assert.InRange(iOnPage1 * (fTops[1] - fTops[0]), 1, ps.PaperSize.Height - ps.Margins.Top - ps.Margins.Bottom);
         }
 
         [Fact]
