@@ -856,38 +856,32 @@ namespace DrateLio
                 (sEMailHost.Length > 0) & (sEMailPW.Length > 0) & (sEMailKonto.Length > 0))
             {
                 mMessage = new global::System.Net.Mail.MailMessage();
+                smtpClient = new global::System.Net.Mail.SmtpClient();
+                try
                 {
-                    smtpClient = new global::System.Net.Mail.SmtpClient();
-                    {
-                        try
-                        {
-                            mMessage.From = new global::System.Net.Mail.MailAddress(sEMailKontoFrom);
-                            mMessage.To.Add(new global::System.Net.Mail.MailAddress(sEMailKontoTo));
-                            mMessage.Subject = sSubjekt;
-                            // UTF-8 keeps the German umlauts in the body intact.
-                            mMessage.BodyEncoding = global::System.Text.Encoding.UTF8;
-                            mMessage.Body = sBoddy;
-                            {
-                                smtpClient.Host = sEMailHost;
-                                // The account name and password are sent as SMTP credentials to
-                                // sEMailHost on the client's default port.
-                                smtpClient.Credentials = new global::System.Net.NetworkCredential(sEMailKonto, sEMailPW);
-                                smtpClient.Send(mMessage);
+                    mMessage.From = new global::System.Net.Mail.MailAddress(sEMailKontoFrom);
+                    mMessage.To.Add(new global::System.Net.Mail.MailAddress(sEMailKontoTo));
+                    mMessage.Subject = sSubjekt;
+                    // UTF-8 keeps the German umlauts in the body intact.
+                    mMessage.BodyEncoding = global::System.Text.Encoding.UTF8;
+                    mMessage.Body = sBoddy;
+                    smtpClient.Host = sEMailHost;
+                    // The account name and password are sent as SMTP credentials to
+                    // sEMailHost on the client's default port.
+                    smtpClient.Credentials = new global::System.Net.NetworkCredential(sEMailKonto, sEMailPW);
+                    smtpClient.Send(mMessage);
 
-                                mMessage = null;
-                                smtpClient = null;
-                            }
-                        }
-                        catch (global::System.Exception ex)
-                        {
-                            string sMsg = ex.Message;
-                            iRetVal = -1;
-                            return iRetVal;
-                        }
-                        // Only reached when Send returned without an exception.
-                        iRetVal = 1;
-                    }
+                    mMessage = null;
+                    smtpClient = null;
                 }
+                catch (global::System.Exception ex)
+                {
+                    string sMsg = ex.Message;
+                    iRetVal = -1;
+                    return iRetVal;
+                }
+                // Only reached when Send returned without an exception.
+                iRetVal = 1;
             }
             return iRetVal;
         }
