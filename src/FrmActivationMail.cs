@@ -296,10 +296,10 @@ namespace DrateLio
             // serial number in the body.
             sSubjekt = "SI-Anforderung " + sSN;
             global::System.Text.StringBuilder sSb = new global::System.Text.StringBuilder();
-            global::System.Text.StringBuilder sSb1 = new global::System.Text.StringBuilder();
-            global::System.Text.StringBuilder sSb2 = new global::System.Text.StringBuilder();
-            string sRetString = "";
-            string sRetString1 = "";
+            global::System.Text.StringBuilder sSbName = new global::System.Text.StringBuilder();
+            global::System.Text.StringBuilder sSbOrt = new global::System.Text.StringBuilder();
+            string sName = "";
+            string sOrt = "";
 
             if (bVorschau)
             {
@@ -326,24 +326,24 @@ namespace DrateLio
             // both are empty, the name line is left out entirely.
             if (sVName.Length > 0)
             {
-                if (sSb1.Length > 0)
+                if (sSbName.Length > 0)
                 {
-                    sSb1.Append(" ");
+                    sSbName.Append(" ");
                 }
-                sSb1.Append(sVName);
+                sSbName.Append(sVName);
             }
             if (sNName.Length > 0)
             {
-                if (sSb1.Length > 0)
+                if (sSbName.Length > 0)
                 {
-                    sSb1.Append(" ");
+                    sSbName.Append(" ");
                 }
-                sSb1.Append(sNName);
+                sSbName.Append(sNName);
             }
-            sRetString = sSb1.ToString();
-            if (sRetString.Length > 0)
+            sName = sSbName.ToString();
+            if (sName.Length > 0)
             {
-                sSb.Append(sRetString);
+                sSb.Append(sName);
                 sSb.Append("\r\n");
             }
 
@@ -352,13 +352,13 @@ namespace DrateLio
             sSb.Append(sStrasse + " " + sNummer);
             sSb.Append("\r\n");
 
-            sSb2.Append(sLand);
-            sSb2.Append(" ");
-            sSb2.Append(sPLZ);
-            sSb2.Append(" ");
-            sSb2.Append(sStadt);
-            sRetString1 = sSb2.ToString();
-            sSb.Append(sRetString1);
+            sSbOrt.Append(sLand);
+            sSbOrt.Append(" ");
+            sSbOrt.Append(sPLZ);
+            sSbOrt.Append(" ");
+            sSbOrt.Append(sStadt);
+            sOrt = sSbOrt.ToString();
+            sSb.Append(sOrt);
             sSb.Append("\r\n");
             sSb.Append("\r\n");
 
